@@ -235,6 +235,8 @@ namespace NORDAVEL
             // contextMenuStrip1
             contextMenuStrip1.Items.AddRange(new ToolStripItem[] { toolStripMenuItem1, toolStripMenuItem2, toolStripMenuItem3 });
             contextMenuStrip1.Name = "contextMenuStrip1";
+            // Mono's ContextMenuStrip(IContainer) does not add the menu to components itself.
+            components.Add(contextMenuStrip1);
             contextMenuStrip1.Size = new Size(143, 70);
 
             // toolStripMenuItem2
@@ -256,6 +258,7 @@ namespace NORDAVEL
             dataGridView1.AllowUserToResizeColumns = false;
             dataGridView1.AllowUserToResizeRows = false;
             dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            dataGridView1.ContextMenuStrip = contextMenuStrip1;
             dataGridView1.EditMode = DataGridViewEditMode.EditProgrammatically;
             dataGridView1.Location = new Point(3, 19);
             dataGridView1.MultiSelect = false;

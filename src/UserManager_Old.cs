@@ -511,7 +511,7 @@ namespace NORDAVEL
             panel5.TabIndex = 0;
 
             // button5
-            button5.Location = new Point(244, 257);
+            button5.Location = new Point(228, 179);
             button5.Name = "button5";
             button5.Size = new Size(75, 23);
             button5.TabIndex = 3;
@@ -519,7 +519,7 @@ namespace NORDAVEL
             button5.UseVisualStyleBackColor = true;
 
             // button4
-            button4.Location = new Point(6, 257);
+            button4.Location = new Point(6, 179);
             button4.Name = "button4";
             button4.Size = new Size(75, 23);
             button4.TabIndex = 2;
@@ -541,7 +541,7 @@ namespace NORDAVEL
             dataGridView2.ShowCellToolTips = false;
             dataGridView2.ShowEditingIcon = false;
             dataGridView2.ShowRowErrors = false;
-            dataGridView2.Size = new Size(295, 181);
+            dataGridView2.Size = new Size(295, 152);
             dataGridView2.TabIndex = 1;
 
             // label4

@@ -41,6 +41,14 @@ namespace NORDAVEL.Tests
             List<ListViewItem> items = Find<ListView>("listView1").Items.Cast<ListViewItem>().ToList();
             Assert.Greater(items.Count(item => item.Text == "Allow Access"), 1);
             Assert.AreEqual(items.Count, items.Select(item => item.Group.Header + "/" + item.Text).Distinct().Count());
+
+            Panel log = Find<Panel>("panel5");
+            foreach (string name in new[] { "button4", "button5" })
+            {
+                Rectangle button = Find<Button>(name).Bounds;
+                Assert.IsTrue(log.ClientRectangle.Contains(button), name);
+                Assert.Greater(button.Top, Find<DataGridView>("dataGridView2").Bottom, name);
+            }
         }
 
         [Test]
